@@ -25,9 +25,8 @@ public class TouchHoldPanel : MonoBehaviour {
 				
 				if (ObjectRect.Contains (tp)) {
 					
-					// This adds once per touch inside the rect on each OnGUI call, so two fingers
-					// inside count double.
 					MysteriousbuttonDelay += Time.deltaTime;
+					break;
 				}
 			}
 		}
