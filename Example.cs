@@ -1,5 +1,4 @@
-// Does the engine's part: the arguments are the screen's width and height, and each input line is a
-// frame, "seconds x y x y ...": the time since the last frame, then each touch held, y from the bottom.
+// Does the engine's part, fed frames as README.md's start says.
 using System;
 using UnityEngine;
 
@@ -18,6 +17,9 @@ public class Example {
 				Input.touches[i].position.x = float.Parse (words[2 * i + 1]);
 				Input.touches[i].position.y = float.Parse (words[2 * i + 2]);
 			}
+			Event.current.type = EventType.Layout;
+			panel.OnGUI ();
+			Event.current.type = EventType.Repaint;
 			panel.OnGUI ();
 		}
 	}

@@ -23,7 +23,7 @@ public class TouchHoldPanel : MonoBehaviour {
 				// Touch y counts from the bottom, GUI rects from the top, so y is flipped.
 				tp.y = Screen.height - touch.position.y;
 				
-				if (ObjectRect.Contains (tp)) {
+				if (ObjectRect.Contains (tp) && Event.current.type == EventType.Repaint) {
 					
 					MysteriousbuttonDelay += Time.deltaTime;
 					break;

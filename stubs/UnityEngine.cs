@@ -43,10 +43,18 @@ namespace UnityEngine {
 	public struct Color {
 		public static Color green;
 	}
+	public enum EventType {
+		Layout, Repaint
+	}
+	public struct Event {
+		public static Event current;
+		public EventType type;
+	}
 	public static class GUI {
 		public static Color color;
 		public static void Label (Rect position, string text) {
-			System.Console.WriteLine (text);
+			if (Event.current.type == EventType.Repaint)
+				System.Console.WriteLine (text);
 		}
 	}
 }
