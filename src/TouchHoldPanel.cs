@@ -36,7 +36,7 @@ public class TouchHoldPanel : MonoBehaviour {
 		}
 		if (MysteriousbuttonDelay >= 120) {
             GUI.color = Color.green;
-            GUI.Label(new Rect(Screen.width / 2.2766f, Screen.height / 2.9858f, Screen.width / 4.5533f, Screen.height / 1.99f), (((("Game Developed By " + "\n") + "Sam Rivers") + "\n") + "Email Id :" + "\n" + "sam.rivers@mail.example" + "\n" + "Cell No : +00-0000000000" + "\n" + "Pakistan"));
+            GUI.Label(new Rect(Screen.width / 2.2766f, Screen.height / 2.9858f, Screen.width / 4.5533f, Screen.height / 1.99f), "Game Developed By " + "\n" + "Sam Rivers" + "\n" + "Email Id :" + "\n" + "sam.rivers@mail.example" + "\n" + "Cell No : +00-0000000000" + "\n" + "Pakistan");
 		}
 	}
 }
